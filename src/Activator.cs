@@ -75,9 +75,9 @@ namespace Fenvevo.Account.Applications.KMACImport
 
 			set
 			{
-				// Assigning a new owner does not raise OwnerChanged; nothing in this class invokes
-				// ownerChanged.
 				this.pOwner = value;
+				if (ownerChanged != null)
+					ownerChanged(this, EventArgs.Empty);
 			}
 		}
 
