@@ -102,8 +102,7 @@ namespace Fenvevo.Account.Applications.KMACImport
 			// The manager is keyed to StringResource, so its lookups read the neutral-culture
 			// strings embedded with that type in this assembly; registering them with
 			// ResourceService lets ICSharpCode.Core resolve this plug-in's text.
-			ResourceManager r = new ResourceManager(typeof(StringResource));
-			ResourceService.RegisterNeutralStrings(r);
+			ResourceService.RegisterNeutralStrings(new ResourceManager(typeof(StringResource)));
 		}
 
 		/// <summary>
